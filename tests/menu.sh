@@ -1,7 +1,7 @@
 #!/bin/bash
 # Drives the built menu in a pseudo-terminal (Console.ReadKey needs one) and checks its answers.
 cd "$(dirname "$0")/.."
-dotnet build -nologo -v q -o bin/test >/dev/null
+dotnet build -nologo -v q -o bin/test || exit 1
 out=$(set -o pipefail; printf 'PVxk' | timeout 60 script -qec "dotnet bin/test/Program.dll" /dev/null | tr -d '\r')
 code=$?
 pass=0 fail=0
